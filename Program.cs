@@ -1,4 +1,4 @@
-// The start: plays Unity's part, building the scene in code and sending the scripts their messages.
+// The start: plays Unity's part, sending the scripts their messages.
 using System;
 using System.Threading;
 using UnityEngine;
@@ -7,14 +7,14 @@ static class Program
 {
 	static void Main ()
 	{
-		var banner = new AdTextureRotator { bannerTexture = new GUITexture (), ad_tex = new [] { new Texture2D (), new Texture2D () } };
-		banner.bannerTexture.texture = banner.ad_tex [0];
+		var ads = new [] { new Texture2D (), new Texture2D () };
+		var banner = new AdTextureRotator { bannerTexture = new GUITexture { texture = ads [0] }, ad_tex = ads };
 		var interstitial = new AdmobInterstitial ();
 		interstitial.Awake ();
 		banner.Start ();
 		for (int i = 0; i < 6; i++) {
 			interstitial.Update ();
-			Console.WriteLine ("Banner shows ad " + Array.IndexOf (banner.ad_tex, banner.bannerTexture.texture));
+			Console.WriteLine ("Banner shows ad " + Array.IndexOf (ads, banner.bannerTexture.texture));
 			Thread.Sleep (1000);
 		}
 		banner.OnMouseUp ();

@@ -9,7 +9,7 @@ public class AdTextureRotator : MonoBehaviour
 	
 	public virtual void Start ()
 	{
-
+		Main ();
 	}
 	
 	public virtual void Update ()

@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine and the Android ad plugin: only the members the scripts and the start call.
+// Plain stand-in for the Unity engine and the Android ad plugin.
 namespace UnityEngine
 {
 	public class Texture
@@ -51,7 +51,7 @@ namespace UnityEngine
 
 		public T Call<T> (string methodName)
 		{
-			return (T)(object)(methodName == "isInterstitialLoaded" && unitId != null);
+			return (T)(object)(unitId != null);
 		}
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using UnityEngine;
 using Xunit;
 
@@ -24,5 +25,16 @@ public class AdTests
 	{
 		var ad = new AdmobInterstitial ();
 		Assert.Equal ("Interstitial shown: " + AdmobInterstitial.InterUnit_Id + Environment.NewLine, Output (() => { ad.Awake (); ad.Update (); ad.Update (); }));
+	}
+
+	[Fact]
+	public void BannerSwapsAdsOnceStarted ()
+	{
+		var ads = new [] { new Texture2D (), new Texture2D () };
+		var banner = new AdTextureRotator { bannerTexture = new GUITexture { texture = ads [0] }, ad_tex = ads };
+		banner.Start ();
+		for (int i = 0; i < 100 && banner.bannerTexture.texture == ads [0]; i++)
+			Thread.Sleep (100);
+		Assert.Same (ads [1], banner.bannerTexture.texture);
 	}
 }
