@@ -1,17 +1,13 @@
 // Plain stand-in for the Unity engine and the Android ad plugin.
 namespace UnityEngine
 {
-	public class Texture
-	{
-	}
-
-	public class Texture2D : Texture
+	public class Texture2D
 	{
 	}
 
 	public class GUITexture
 	{
-		public Texture texture;
+		public Texture2D texture;
 	}
 
 	public class MonoBehaviour
