@@ -24,7 +24,7 @@ public class AdmobInterstitial : MonoBehaviour
 		// The static fields are overwritten by whichever instance wakes last.
 		s_Controller = this;
         jo = new AndroidJavaObject ("com.example.googleplayplugin.playads");
-        jo.Call ("playintads",new object[]{ InterUnit_Id });
+        jo.Call ("playintads", InterUnit_Id);
 	}
 
     public virtual void Update ()
